@@ -1,0 +1,20 @@
+using LSP;
+
+namespace Idiomas
+{
+    /// <summary>
+    /// Lives in Idiomas, so the using LSP directive brings Persona into scope.
+    /// </summary>
+    class Frances : Persona
+    {
+        public string idioma()
+        {
+            return "Francsdsdasaes";
+        }
+
+        public string saludar()
+        {
+            return "Bonjeur";
+        }
+    }
+}

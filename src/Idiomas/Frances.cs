@@ -9,12 +9,12 @@ namespace Idiomas
     {
         public string idioma()
         {
-            return "Francsdsdasaes";
+            return "Frances";
         }
 
         public string saludar()
         {
-            return "Bonjeur";
+            return "Bonjour";
         }
     }
 }
